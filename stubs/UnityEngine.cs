@@ -16,6 +16,7 @@ public class MonoBehaviour : Object { public ParticleEmitter particleEmitter = n
 public class ParticleEmitter
 {
 	public float maxEnergy;
-	public Particle[] particles { get => [.. field]; set; }
-	public int particleCount => particles.Length;
+	Particle[] list;
+	public Particle[] particles { get => [.. list]; set => list = value; }
+	public int particleCount => list.Length;
 }
