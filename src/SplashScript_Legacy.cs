@@ -21,7 +21,7 @@ public class SplashScript_Legacy : MonoBehaviour
 			{
 				Transform temp;
 				temp = (Transform)Object.Instantiate(splash,particleList[n].position,Quaternion.identity);
-				particleList[n].energy = System.Convert.ToSingle(0);
+				particleList[n].energy = 0;
 				Object.Destroy(temp.gameObject,0.5f);
 			}
 		}
